@@ -1,0 +1,11 @@
+using VelleDor.Extensions;
+
+namespace VelleDor.Models;
+
+/// <summary>
+/// Has no members.
+/// </summary>
+public class ArchiveRow : Bindable
+{
+    
+}
