@@ -565,14 +565,24 @@ namespace VelleDor.Models
         /// </summary>
         public const uint PARAM_SPBUS_ADAPTER_ADDRESS = 106;
 
+        public const uint PARAM_CONTACT_NOTIF_PHONE1 = 107;
+
+        public const uint PARAM_CONTACT_NOTIF_PHONE2 = 108;
+
+        public const uint PARAM_CONTACT_NOTIF_TRIGGER_TIME = 109;
+
+        public const uint PARAM_CONTACT_NOTIF_MSG = 110;
+
+        public const uint PARAM_CONTACT_NOTIF_PHONE3 = 111;
+
         /// <summary>
-        /// One above the highest regular code, 106 (PARAM_SPBUS_ADAPTER_ADDRESS), so regular codes
-        /// run 0..106. A new code takes 107 and PARAM_MAX moves up by one. The x2100 codes below
+        /// One above the highest regular code, 111 (PARAM_CONTACT_NOTIF_PHONE3), so regular codes
+        /// run 0..111. A new code takes 112 and PARAM_MAX moves up by one. The x2100 codes below
         /// are 0xF000 plus the matching regular code, for example 61442 = 61440 + PARAM_FW (2) and
         /// 61466 = 61440 + PARAM_CONNECTION_ID_STRING (26). They and PARAM_NULL (0xFFFF) lie
         /// outside the PARAM_MAX range.
         /// </summary>
-        public const uint PARAM_MAX = 107;
+        public const uint PARAM_MAX = 112;
 
 /*---------------------------------------------------------------------*/
 /* Совместимость с x2100                                               */

@@ -15,8 +15,9 @@ namespace VelleDor.Models
 
         /// <summary>
         /// Layout: byte 0 is a status that must be 0x00, bytes 1–2 are a request id and bytes 3–4
-        /// are the entry count. Each entry then holds a 4-byte size, a 1-byte name length and that
-        /// many ASCII name bytes. Truncated data throws.
+        /// are the entry count. Each entry then holds a 4-byte size, a byte with the name length in
+        /// the low nibble and the attributes in the high nibble, then that many ASCII name bytes.
+        /// Truncated data throws.
         /// </summary>
         public static FSEntityModel[] FromArray(byte[] data)
         {
@@ -37,7 +38,8 @@ namespace VelleDor.Models
 
                 item.Size = BitConverter.ToUInt32(data, (5 + offset));
 
-                item.FileNameSize = data[9 + offset];
+                item.FileNameSize = (byte)(data[9 + offset] & 0xf);
+                item.AttributeFlags = (byte)(data[9 + offset] >> 4);
 
                 item.FileName = Encoding.ASCII.GetString(data[(10 + offset)..(10 + offset + item.FileNameSize)]);
 

@@ -21,4 +21,11 @@ public sealed partial class CSDPage : Page, IForceBindingsUpdate
 
         this.InitializeComponent();
     }
+
+    ValueTask IForceBindingsUpdate.ForceBindingsUpdateAsync()
+    {
+        // Re-reads every x:Bind path, so the page shows device values read after it was created.
+        Bindings?.Update();
+        return ValueTask.CompletedTask;
+    }
 }

@@ -1,8 +1,4 @@
-using VelleDor.Api;
-using VelleDor.Chip.Android;
-using VelleDor.Data;
 using VelleDor.Models;
-using VelleDor.MVUX;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;

@@ -1,7 +1,5 @@
 using VelleDor.Models;
 using System.Runtime.InteropServices.WindowsRuntime;
-using Uno.Extensions.Navigation.UI;
-using Uno.Extensions.Serialization;
 using Uno.Extensions;
 using Windows.Foundation;
 using Windows.Foundation.Collections;

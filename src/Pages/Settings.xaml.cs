@@ -90,7 +90,27 @@ public sealed partial class Settings : Page
         await Device.Reboot();
     }
 
-    private void SaveBackup_Click(object sender, RoutedEventArgs e)
+    /// <summary>
+    /// Writes the device's parameter values as JSON to the file picked; a cancel writes nothing.
+    /// </summary>
+    private async void SaveBackup_Click(object sender, RoutedEventArgs e)
     {
+        try
+        {
+            var save = new Windows.Storage.Pickers.FileSavePicker();
+            save.SuggestedStartLocation = Windows.Storage.Pickers.PickerLocationId.DocumentsLibrary;
+            save.FileTypeChoices.Add("JSON", new List<string> { ".json" });
+            save.SuggestedFileName = $"backup_{Device.SN}";
+            var hWnd = WindowNative.GetWindowHandle(App.MainWin);
+            InitializeWithWindow.Initialize(save, (IntPtr)hWnd);
+            var file = await save.PickSaveFileAsync();
+            if (file != null)
+            {
+                await Windows.Storage.FileIO.WriteTextAsync(file, Device.ToBackupJson());
+            }
+        }
+        catch (Exception ex)
+        {
+        }
     }
 }

@@ -2,7 +2,6 @@ using VelleDor.Models;
 using Microsoft.Extensions.Localization;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
-using Uno.Extensions.Configuration;
 using Uno.Extensions.Reactive;
 
 #nullable enable

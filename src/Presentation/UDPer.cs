@@ -16,7 +16,19 @@ namespace VelleDor.Presentation
     /// </summary>
     class UDPer
 	{
-		private const int PORT_NUMBER = 9499;
+		private const int PORT_NUMBER = DeviceFrame.PORT;
+
+		/// <summary>
+		/// Asks every device for PARAM_MODEM_INFO, PARAM_SN and PARAM_FW.
+		/// </summary>
+		public static readonly byte[] DiscoveryRequest = DeviceFrame.Build(
+			new[] { DeviceParameters.PARAM_MODEM_INFO, DeviceParameters.PARAM_SN, DeviceParameters.PARAM_FW }
+				.Select(id => new DeviceRecord((ushort)id, 0, DeviceFrame.FLAG_READ, Array.Empty<byte>())));
+
+		/// <summary>
+		/// Where Send goes: the broadcast address unless a setting names another.
+		/// </summary>
+		public IPAddress DiscoveryAddress { get; set; } = IPAddress.Broadcast;
 		private Thread t = null;
 
 		private UdpClient udp;
@@ -32,6 +44,7 @@ namespace VelleDor.Presentation
 			}
 			// Creates a UdpClient for reading incoming data.
 			udp = new UdpClient(new IPEndPoint(IPAddress.Any, 9498));
+			udp.EnableBroadcast = true;
 
 			// The first receive is started on a worker task; each completed receive then starts
 			// the next one.
@@ -82,51 +95,13 @@ namespace VelleDor.Presentation
 		}
 
 		/// <summary>
-		/// Layout: a 4-byte version and a 2-byte header length, then records, then a 2-byte CRC.
-		/// Each record is a 2-byte ID, a 2-byte length, a connection index byte, a flags byte and
-		/// then that many data bytes. Parsing stops at the first record that would run into the
-		/// CRC.
+		/// Reads the records of a reply frame (DeviceFrame holds the layout) into the device.
 		/// </summary>
 		public void ParseParameters(UDPDeviceModel device, byte[] data)
 		{
-			if (data.Length < 6)
+			foreach (var record in DeviceFrame.ReadRecords(data))
 			{
-				return;
-			}
-
-			//read version from the header
-			UInt32 version = BitConverter.ToUInt32(data, 0);
-			UInt16 headerLength = BitConverter.ToUInt16(data, 4);
-
-			UInt16 index = 6;
-
-			//skip crc
-			int payloadEnd = data.Length - 2;
-			while (index < payloadEnd)
-			{
-				if (index + 6 > payloadEnd)
-				{
-					break;
-				}
-
-				UInt16 _parameterID = BitConverter.ToUInt16(data, index);
-				UInt16 _parameterLen = BitConverter.ToUInt16(data, (UInt16)(index + 2));
-				Byte _con_index = data[index + 4];
-                byte _flags = data[index + 5];
-
-				// Drops a record whose declared length runs past the payload, so a corrupt length
-				// cannot read into the CRC or past the buffer.
-				if (_parameterLen > payloadEnd - (index + 6))
-				{
-					break;
-				}
-
-				byte[] _data = data[(index + 6)..(index + 6 + _parameterLen)];
-
-                ParseParameter(device, _parameterID, _data, _con_index, _flags);
-
-				// Example: a record with a 4-byte value moves the index forward by 10.
-				index += (UInt16)(6 + _parameterLen);
+				ParseParameter(device, record.ParameterId, record.Data, record.ConIndex, record.Flags);
 			}
 		}
 
@@ -172,7 +147,7 @@ namespace VelleDor.Presentation
 
         public async Task Send(byte[] message)
         {
-            IPEndPoint ip = new IPEndPoint(IPAddress.Parse("255.255.255.255"), PORT_NUMBER);
+            IPEndPoint ip = new IPEndPoint(DiscoveryAddress, PORT_NUMBER);
 			await udp.SendAsync(message, message.Length, ip);
 			Debug.WriteLine("Sent: {0} ", BitConverter.ToString(message));
 		}

@@ -1,0 +1,9 @@
+namespace VelleDor.Models;
+
+public enum ConnectionType
+{
+    SerialPort,
+    BluetoothLE,
+    UDP,
+    Demo,
+}
