@@ -76,7 +76,16 @@ namespace VelleDor.Presentation
         {
             Debug.WriteLine("recv");
             IPEndPoint ip = new IPEndPoint(IPAddress.Any, 9498);
-            Byte[] bytes = udp.EndReceive(ar, ref ip);
+            Byte[] bytes;
+            try
+            {
+                bytes = udp.EndReceive(ar, ref ip);
+            }
+            catch (ObjectDisposedException)
+            {
+                // Stop closed the socket: no more replies to read.
+                return;
+            }
             string message = BitConverter.ToString(bytes);
 
             Debug.WriteLine("From {0} received: {1} ", ip.Address.ToString(), message);
