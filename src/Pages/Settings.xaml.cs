@@ -109,7 +109,7 @@ public sealed partial class Settings : Page
                 await Windows.Storage.FileIO.WriteTextAsync(file, Device.ToBackupJson());
             }
         }
-        catch (Exception ex)
+        catch (Exception)
         {
         }
     }

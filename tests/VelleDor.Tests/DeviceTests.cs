@@ -85,19 +85,22 @@ public sealed class DeviceTests : IDisposable
     }
 
     [Fact]
-    public async Task WrittenSettingsReadBack()
+    public async Task OnlyChangedSettingsAreWrittenAndReadBack()
     {
         var device = await ReadDevice();
+        var other = await ReadDevice();
         device.NTP_Port = 1234;
-        device.ETH_IP = "192.0.2.99";
         device.SecurityPassword = "новый";
-
         await device.WriteParameters();
+
+        // The other model's NTP_Port is unchanged since its read, so it must not overwrite 1234.
+        other.ETH_IP = "192.0.2.99";
+        await other.WriteParameters();
 
         var again = await ReadDevice();
         Assert.Equal((ushort)1234, again.NTP_Port);
-        Assert.Equal("192.0.2.99", again.ETH_IP);
         Assert.Equal("новый", again.SecurityPassword);
+        Assert.Equal("192.0.2.99", again.ETH_IP);
     }
 
     [Fact]

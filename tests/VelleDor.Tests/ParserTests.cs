@@ -1,5 +1,6 @@
 using System.Text;
 using VelleDor.Models;
+using VelleDor.Presentation;
 using VelleDor.Utils;
 
 namespace VelleDor.Tests;
@@ -72,5 +73,20 @@ public class ParserTests
         Assert.True(CRC16.CheckCrc(frame));
         frame[8] ^= 0x01;
         Assert.False(CRC16.CheckCrc(frame));
+    }
+
+    [Fact]
+    public void ReplyParsingStopsAtARecordThatRunsPastThePayload()
+    {
+        var frame = DeviceFrame.Build([
+            new DeviceRecord(1, 0, DeviceFrame.FLAG_READ, BitConverter.GetBytes(42u)),
+            new DeviceRecord(2, 0, DeviceFrame.FLAG_READ, [4, 3, 2, 1])]);
+        frame[18] = 0xFF;
+        var device = new UDPDeviceModel();
+
+        new UDPer().ParseParameters(device, frame);
+
+        Assert.Equal(42u, device.SN);
+        Assert.Null(device.FW);
     }
 }
