@@ -55,10 +55,8 @@ namespace VelleDor.Converters
                 return ConvertHexToBytes(str);
             } catch
             {
-                // Any failure, including a null value or bad hex, yields a new 32-byte array
-                // instead of an error. The bound property therefore gets 32 bytes whatever the
-                // length of the input.
-                return new byte[32];
+                // A null value or bad hex leaves the bound property as it was.
+                return Microsoft.UI.Xaml.DependencyProperty.UnsetValue;
             }
         }
     }

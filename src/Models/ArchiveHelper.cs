@@ -94,7 +94,8 @@ public class ArchiveModel : Bindable {
 
                     for (var i = 0; i < result.Header.Fields.Count; i++)
                     {
-                        var offset = (long)currentIndex + 4 + (long)i * result.Header.Fields[i].ParameterSize;
+                        // Each value starts after the sizes of all the fields before it.
+                        var offset = (long)currentIndex + 4 + result.Header.Fields.Take(i).Sum(f => (long)f.ParameterSize);
                         // A truncated final row keeps its timestamp and fills the missing values
                         // with DBNull instead of reading past the buffer.
                         if (offset + sizeof(float) > data.Length)

@@ -21,6 +21,7 @@ namespace VelleDor.Pages;
 public sealed partial class Settings : Page
 {
     public DeviceModel Device { get; private set; }
+    public string ErrorText { get; private set; }
     public Settings(DeviceModel device)
     {
         this.Device = device;
@@ -44,20 +45,20 @@ public sealed partial class Settings : Page
             FileTypes = fileType
         };
 
-        var fResult = await PickFile(options);
+        using var fResult = await PickFile(options);
         if (fResult != null)
         {
             // The whole firmware image is read into memory before sending.
             var data = fResult.ToMemoryStream().ToArray();
-            if (data != null) await Device.UpdateFW(data.ToList());
-            // Runs only after a file was picked; if UpdateFW throws, this line is skipped.
+            if (data != null) await Run(() => Device.UpdateFW(data.ToList()));
+            // Runs only after a file was picked, also when the update failed.
             Device.ProgressVisibility = Visibility.Collapsed;
         }
     }
 
     /// <summary>
-    /// Returns null when the user cancels or when picking or opening throws; callers treat null as
-    /// nothing picked.
+    /// Returns null when the user cancels or when picking or opening throws; the error lands in
+    /// ErrorText.
     /// </summary>
     public async Task<Stream> PickFile(PickOptions options)
     {
@@ -70,7 +71,7 @@ public sealed partial class Settings : Page
             // must stay.
             open.FileTypeFilter.Add(".bin4100");
             // Desktop WinUI pickers need an owner window handle; without it PickSingleFileAsync
-            // fails, and the catch below turns that into null.
+            // fails, and the catch below shows the error.
             var hWnd = WindowNative.GetWindowHandle(App.MainWin);
             InitializeWithWindow.Initialize(open, (IntPtr)hWnd);
             var file = await open.PickSingleFileAsync();
@@ -81,13 +82,15 @@ public sealed partial class Settings : Page
         }
         catch (Exception ex)
         {
+            ErrorText = ex.Message;
+            Bindings.Update();
         }
         return stream;
     }
 
     private async void Reboot_Click(object sender, RoutedEventArgs e)
     {
-        await Device.Reboot();
+        await Run(Device.Reboot);
     }
 
     /// <summary>
@@ -109,8 +112,27 @@ public sealed partial class Settings : Page
                 await Windows.Storage.FileIO.WriteTextAsync(file, Device.ToBackupJson());
             }
         }
-        catch (Exception)
+        catch (Exception ex)
         {
+            ErrorText = ex.Message;
+            Bindings.Update();
         }
+    }
+
+    /// <summary>
+    /// Runs a device operation; its error lands in ErrorText.
+    /// </summary>
+    private async Task Run(Func<Task> operation)
+    {
+        ErrorText = null;
+        try
+        {
+            await operation();
+        }
+        catch (Exception ex)
+        {
+            ErrorText = ex.Message;
+        }
+        Bindings.Update();
     }
 }

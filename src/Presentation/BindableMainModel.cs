@@ -129,6 +129,10 @@ namespace VelleDor.Presentation
                 t1.PropertyChanged -= __Reactive_OnModelPropertyChanged;
             }
             var oldModel = Model;
+            if (updatedModel is global::VelleDor.Presentation.MainModel updated)
+            {
+                Model = updated;
+            }
             // Re-points the model's back-reference and fills any bindable still null from the
             // updated model. Bindables already created are kept, so bindings stay attached to the
             // same instances across a reload.

@@ -86,6 +86,12 @@ namespace VelleDor.Presentation
                 // Stop closed the socket: no more replies to read.
                 return;
             }
+            catch (SocketException)
+            {
+                // A socket error ends only this receive: later replies are still read.
+                StartListening();
+                return;
+            }
             string message = BitConverter.ToString(bytes);
 
             Debug.WriteLine("From {0} received: {1} ", ip.Address.ToString(), message);
@@ -158,7 +164,7 @@ namespace VelleDor.Presentation
         {
             IPEndPoint ip = new IPEndPoint(DiscoveryAddress, PORT_NUMBER);
 			await udp.SendAsync(message, message.Length, ip);
-			Debug.WriteLine("Sent: {0} ", BitConverter.ToString(message));
+			Debug.WriteLine($"Sent: {BitConverter.ToString(message)} ");
 		}
 	}
 }

@@ -51,13 +51,13 @@ namespace VelleDor.Utils
             };
 
             List<UIElement> appUIElements = new List<UIElement>();
-            Stream? fResult = await PickArchive(options);
+            using Stream? fResult = await PickArchive(options);
             if (fResult != null)
             {
                 // The picked file is copied into memory, so the archive reads from a seekable copy
                 // rather than the picker's stream.
                 var data = fResult.ToMemoryStream();
-                ZipArchive zf = new ZipArchive(data,ZipArchiveMode.Read);
+                using ZipArchive zf = new ZipArchive(data,ZipArchiveMode.Read);
                 // A package needs both the markup description and data/app.bin. If either is
                 // absent, or the picker is cancelled, the method returns (null, null).
                 var description = zf.Entries.FirstOrDefault(a => a.FullName == "markup.csms");
@@ -69,10 +69,12 @@ namespace VelleDor.Utils
                         var imageStream = new MemoryStream();
                         // The program image is kept as raw bytes and passed on unchanged through
                         // the metadata.
-                        appImage.Open().CopyTo(imageStream);
+                        using (var appImageEntry = appImage.Open())
+                            appImageEntry.CopyTo(imageStream);
 
                         var markupStream = new MemoryStream();
-                        description.Open().CopyTo(markupStream);
+                        using (var descriptionEntry = description.Open())
+                            descriptionEntry.CopyTo(markupStream);
                         byte[] markupData = markupStream.ToArray();
                         string json = Encoding.UTF8.GetString(markupData);
                         AppInfo app = JsonSerializer.Deserialize<AppInfo>(json);
@@ -214,8 +216,8 @@ namespace VelleDor.Utils
         }
 
         /// <summary>
-        /// Returns false when conversion fails or a block-bound element has no offset. In either
-        /// case nothing is written.
+        /// Returns false when conversion fails, or a block-bound element has no offset or runs past
+        /// the parameter block. In each case nothing is written.
         /// </summary>
         bool ProcessElement(ZenAPP zapp, MarkupElement element, object value)
         {
@@ -253,6 +255,10 @@ namespace VelleDor.Utils
                         return false;
 
                     byte[] bdata = GetBytes(val);
+                    // A value that runs past the parameter block (32 bytes on older firmware) has
+                    // no place in it either.
+                    if (element.Offset.Value + bdata.Length > zapp.AppParameters.Length)
+                        return false;
                     // An empty result (from the none, bit or text data types, or a null value)
                     // leaves the parameter block untouched at this offset.
                     if(bdata.Length!=0)
@@ -306,87 +312,97 @@ namespace VelleDor.Utils
         bool ElementDataTryConvert(DataType? type, object input, out object value)
         {
             value = null;
-            switch (type)
+            try
             {
-                case DataType.none:
-                    value = null;
-                    break;
-                case DataType.text:
-                    value = input;
-                    break;
-                case DataType.uint8_t:
-                    value = (byte)(0);
-                    value = Convert.ChangeType(input, typeof(byte));
-                    if (value == null)
-                        return false;
-                    break;
-                case DataType.uint16_t:
-                    value = (ushort)(0);
-                    value = Convert.ChangeType(input, typeof(ushort));
-                    if (value == null)
-                        return false;
-                    break;
-                case DataType.uint32_t:
-                // Channel masks share the 32-bit unsigned layout.
-                case DataType.chan_32:
-                    value = (uint)(0);
-                    value = Convert.ChangeType(input, typeof(uint));
-                    if (value == null)
-                        return false;
-                    break;
-                case DataType.uint64_t:
-                    value = (ulong)(0);
-                    value = Convert.ChangeType(input, typeof(ulong));
-                    if (value == null)
-                        return false;
-                    break;
-                case DataType.int8_t:
-                    value = (sbyte)(0);
-                    value = Convert.ChangeType(input, typeof(sbyte));
-                    if (value == null)
-                        return false;
-                    break;
-                case DataType.int16_t:
-                    value = (short)(0);
-                    value = Convert.ChangeType(input, typeof(short));
-                    if (value == null)
-                        return false;
-                    break;
-                case DataType.int32_t:
-                    value = (int)(0);
-                    value = Convert.ChangeType(input, typeof(int));
-                    if (value == null)
-                        return false;
-                    break;
-                case DataType.int64_t:
-                    value = (long)(0);
-                    value = Convert.ChangeType(input, typeof(long));
-                    if (value == null)
-                        return false;
-                    break;
-                case DataType.f32_t:
-                    value = (float)(0);
-                    value = Convert.ChangeType(input, typeof(float));
-                    if (value == null)
-                        return false;
-                    break;
-                case DataType.f64_t:
-                    value = (double)(0);
-                    value = Convert.ChangeType(input, typeof(double));
-                    if (value == null)
-                        return false;
-                    break;
-                case DataType.boolean:
-                    value = (bool)(false);
-                    value = Convert.ChangeType(input, typeof(bool));
-                    if (value == null)
-                        return false;
-                    break;
-                case DataType.bit:
-                    value = null;
-                    break;
-                default:
-                    break;
+                switch (type)
+                {
+                    case DataType.none:
+                        value = null;
+                        break;
+                    case DataType.text:
+                        value = input;
+                        break;
+                    case DataType.uint8_t:
+                        value = (byte)(0);
+                        value = Convert.ChangeType(input, typeof(byte));
+                        if (value == null)
+                            return false;
+                        break;
+                    case DataType.uint16_t:
+                        value = (ushort)(0);
+                        value = Convert.ChangeType(input, typeof(ushort));
+                        if (value == null)
+                            return false;
+                        break;
+                    case DataType.uint32_t:
+                    // Channel masks share the 32-bit unsigned layout.
+                    case DataType.chan_32:
+                        value = (uint)(0);
+                        value = Convert.ChangeType(input, typeof(uint));
+                        if (value == null)
+                            return false;
+                        break;
+                    case DataType.uint64_t:
+                        value = (ulong)(0);
+                        value = Convert.ChangeType(input, typeof(ulong));
+                        if (value == null)
+                            return false;
+                        break;
+                    case DataType.int8_t:
+                        value = (sbyte)(0);
+                        value = Convert.ChangeType(input, typeof(sbyte));
+                        if (value == null)
+                            return false;
+                        break;
+                    case DataType.int16_t:
+                        value = (short)(0);
+                        value = Convert.ChangeType(input, typeof(short));
+                        if (value == null)
+                            return false;
+                        break;
+                    case DataType.int32_t:
+                        value = (int)(0);
+                        value = Convert.ChangeType(input, typeof(int));
+                        if (value == null)
+                            return false;
+                        break;
+                    case DataType.int64_t:
+                        value = (long)(0);
+                        value = Convert.ChangeType(input, typeof(long));
+                        if (value == null)
+                            return false;
+                        break;
+                    case DataType.f32_t:
+                        value = (float)(0);
+                        value = Convert.ChangeType(input, typeof(float));
+                        if (value == null)
+                            return false;
+                        break;
+                    case DataType.f64_t:
+                        value = (double)(0);
+                        value = Convert.ChangeType(input, typeof(double));
+                        if (value == null)
+                            return false;
+                        break;
+                    case DataType.boolean:
+                        value = (bool)(false);
+                        value = Convert.ChangeType(input, typeof(bool));
+                        if (value == null)
+                            return false;
+                        break;
+                    case DataType.bit:
+                        value = null;
+                        break;
+                    default:
+                        break;
+                }
+            }
+            catch (Exception ex) when (ex is FormatException or InvalidCastException or OverflowException)
+            {
+                // Input that does not convert (empty or non-numeric text, no selection for an
+                // unsigned type) is reported as not converted.
+                value = null;
+                return false;
             }
             return true;
         }

@@ -38,4 +38,12 @@ public class ConverterTests
         Assert.Equal("SIM2", new SimNumberToNameConverter().Convert((byte)2, typeof(string), null, ""));
         Assert.Equal("Нет", new SimNumberToNameConverter().Convert((byte)0, typeof(string), null, ""));
     }
+
+    [Fact]
+    public void HexConvertsBackAndBadHexLeavesTheValue()
+    {
+        var converter = new ByteArrayToStringConverter();
+        Assert.Equal(new byte[] { 0x0a, 0xbc }, converter.ConvertBack("abc", typeof(byte[]), null, ""));
+        Assert.Same(DependencyProperty.UnsetValue, converter.ConvertBack("zz", typeof(byte[]), null, ""));
+    }
 }

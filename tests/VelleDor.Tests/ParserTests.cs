@@ -44,6 +44,19 @@ public class ParserTests
     }
 
     [Fact]
+    public void ArchiveFieldsOfDifferentSizesReadFromTheirOwnOffsets()
+    {
+        byte[] data = [1, 7, 0, 16, 0,
+            1, 0, 2, 0, 1, 0, 0, 0,
+            2, 0, 4, 0, 1, 0, 0, 0,
+            .. BitConverter.GetBytes(86400u), 0, 0, .. BitConverter.GetBytes(7.25f)];
+
+        var archive = ArchiveModel.Load(data);
+
+        Assert.Equal(7.25f, archive.DataTable.Rows[0][2]);
+    }
+
+    [Fact]
     public void ArchiveSchemeLongerThanDataThrows()
     {
         Assert.Throws<InvalidDataException>(() => ArchiveModel.Load(Archive(schemeSizeExtra: 1000)));

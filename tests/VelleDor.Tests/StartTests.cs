@@ -20,6 +20,11 @@ public class StartTests
         }
     }
 
+    private sealed class ReloadableMainModel(MainModel model) : BindableMainModel(model)
+    {
+        public void Reload(MainModel updated) => __Reactive_UpdateModel(updated);
+    }
+
     [Fact]
     public void ShellNavigatesToTheMainModel()
     {
@@ -48,5 +53,17 @@ public class StartTests
         Assert.Equal("Counter: 1", model.CounterText);
         Assert.Contains(nameof(BindableMainModel.Count), changed);
         Assert.Contains(nameof(BindableMainModel.CounterText), changed);
+    }
+
+    [Fact]
+    public void HotReloadPointsTitleAtTheUpdatedModel()
+    {
+        var localizer = new ResourceManagerStringLocalizerFactory(Options.Create(new LocalizationOptions()), NullLoggerFactory.Instance)
+            .Create(typeof(App));
+        var model = new ReloadableMainModel(new MainModel(localizer, Options.Create(new AppConfig { Environment = "Test" }), new RecordingNavigator()));
+
+        model.Reload(new MainModel(localizer, Options.Create(new AppConfig { Environment = "Reloaded" }), new RecordingNavigator()));
+
+        Assert.Equal("Main - VelleDor - Reloaded", model.Title);
     }
 }
