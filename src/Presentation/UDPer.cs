@@ -130,15 +130,14 @@ namespace VelleDor.Presentation
 
 			switch (parameter)
 			{
-				case 0x0:
-					var id = BitConverter.ToUInt32(data);
+				case DeviceParameters.PARAM_MODEM_INFO:
 					break;
 
-				case 0x1:
+				case DeviceParameters.PARAM_SN:
 					device.SN = BitConverter.ToUInt32(data);
 					break;
 
-				case 0x2:
+				case DeviceParameters.PARAM_FW:
 					device.FW = $"{data[3]}.{data[2]}.{data[1]}.{data[0]}";
 					break;
 			}
