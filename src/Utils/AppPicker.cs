@@ -323,13 +323,11 @@ namespace VelleDor.Utils
                         value = input;
                         break;
                     case DataType.uint8_t:
-                        value = (byte)(0);
                         value = Convert.ChangeType(input, typeof(byte));
                         if (value == null)
                             return false;
                         break;
                     case DataType.uint16_t:
-                        value = (ushort)(0);
                         value = Convert.ChangeType(input, typeof(ushort));
                         if (value == null)
                             return false;
@@ -337,55 +335,46 @@ namespace VelleDor.Utils
                     case DataType.uint32_t:
                     // Channel masks share the 32-bit unsigned layout.
                     case DataType.chan_32:
-                        value = (uint)(0);
                         value = Convert.ChangeType(input, typeof(uint));
                         if (value == null)
                             return false;
                         break;
                     case DataType.uint64_t:
-                        value = (ulong)(0);
                         value = Convert.ChangeType(input, typeof(ulong));
                         if (value == null)
                             return false;
                         break;
                     case DataType.int8_t:
-                        value = (sbyte)(0);
                         value = Convert.ChangeType(input, typeof(sbyte));
                         if (value == null)
                             return false;
                         break;
                     case DataType.int16_t:
-                        value = (short)(0);
                         value = Convert.ChangeType(input, typeof(short));
                         if (value == null)
                             return false;
                         break;
                     case DataType.int32_t:
-                        value = (int)(0);
                         value = Convert.ChangeType(input, typeof(int));
                         if (value == null)
                             return false;
                         break;
                     case DataType.int64_t:
-                        value = (long)(0);
                         value = Convert.ChangeType(input, typeof(long));
                         if (value == null)
                             return false;
                         break;
                     case DataType.f32_t:
-                        value = (float)(0);
                         value = Convert.ChangeType(input, typeof(float));
                         if (value == null)
                             return false;
                         break;
                     case DataType.f64_t:
-                        value = (double)(0);
                         value = Convert.ChangeType(input, typeof(double));
                         if (value == null)
                             return false;
                         break;
                     case DataType.boolean:
-                        value = (bool)(false);
                         value = Convert.ChangeType(input, typeof(bool));
                         if (value == null)
                             return false;
