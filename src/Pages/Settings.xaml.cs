@@ -73,7 +73,7 @@ public sealed partial class Settings : Page
             // Desktop WinUI pickers need an owner window handle; without it PickSingleFileAsync
             // fails, and the catch below shows the error.
             var hWnd = WindowNative.GetWindowHandle(App.MainWin);
-            InitializeWithWindow.Initialize(open, (IntPtr)hWnd);
+            InitializeWithWindow.Initialize(open, hWnd);
             var file = await open.PickSingleFileAsync();
             if (file != null)
             {
@@ -105,7 +105,7 @@ public sealed partial class Settings : Page
             save.FileTypeChoices.Add("JSON", new List<string> { ".json" });
             save.SuggestedFileName = $"backup_{Device.SN}";
             var hWnd = WindowNative.GetWindowHandle(App.MainWin);
-            InitializeWithWindow.Initialize(save, (IntPtr)hWnd);
+            InitializeWithWindow.Initialize(save, hWnd);
             var file = await save.PickSaveFileAsync();
             if (file != null)
             {
