@@ -34,13 +34,13 @@ namespace VelleDor.Converters
                 return Visibility.Collapsed;
             var str = parameter.ToString();
             var parts = str.Split(',');
-            var flag_name = parts[0];
-            var bool_val = parts[1];
+            var mask_str = parts[0];
+            var expected_str = parts[1];
             byte flags = (byte)value;
 
-            byte flags_mask = System.Convert.ToByte(flag_name, 16);
-            byte pool_val = System.Convert.ToByte(bool_val, 16);
-            return ((flags & flags_mask) == pool_val) ? Visibility.Visible: Visibility.Collapsed;
+            byte flags_mask = System.Convert.ToByte(mask_str, 16);
+            byte expected_val = System.Convert.ToByte(expected_str, 16);
+            return ((flags & flags_mask) == expected_val) ? Visibility.Visible: Visibility.Collapsed;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, string language)
